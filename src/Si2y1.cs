@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace calviVik
+{
+	public partial class Si2y1
+	{
+		private struct i3T2Rt
+		{
+			public string ParticipantID;
+
+			public int Rating;
+
+			public string Comments;
+
+			public DateTime SubmissionDate;
+		}
+
+		private struct n2B1Jj
+		{
+			public string TemplateName;
+
+			public List<string> Materials;
+
+			public int ComplexityLevel;
+
+			public string Instructions;
+
+			public int EstimatedTimeMinutes;
+		}
+
+		internal struct q2N3Rt
+		{
+			public string SupplierID;
+
+			public string Name;
+
+			public string ContactEmail;
+
+			public List<string> MaterialsProvided;
+		}
+
+		internal struct t9F2Ze
+		{
+			public string ID;
+
+			public string Name;
+
+			public string Email;
+
+			public DateTime RegisteredDate;
+
+			public string ThemePreference;
+
+			public bool PaymentStatus;
+		}
+
+		internal struct x9M6Wn
+		{
+			public DateTime SessionDate;
+
+			public string Activity;
+
+			public string Details;
+
+			public string UserID;
+		}
+
+		internal sealed partial class Qb37Cd
+		{
+			internal bool b3Y0Lr(t9F2Ze member)
+			{
+				return Operators.CompareString(member.ID, xh, TextCompare: false) == 0;
+			}
+		}
+
+		internal sealed class f6TNr7
+		{
+			public DateTime xi;
+
+			public f6TNr7()
+			{
+			}
+
+			internal bool Nq21Wb(x9M6Wn session)
+			{
+				return DateTime.Compare(session.SessionDate, xi) < 0;
+			}
+		}
+
+		internal sealed class r8X1Te
+		{
+			public string xj;
+
+			public r8X1Te()
+			{
+			}
+
+			internal bool c6H9Sj(t9F2Ze member)
+			{
+				return Operators.CompareString(member.ID, xj, TextCompare: false) == 0;
+			}
+		}
+
+		internal sealed class Ht24Ga
+		{
+			public KeyValuePair<string, int> xk;
+
+			public Ht24Ga(Ht24Ga other)
+			{
+				if (other != null)
+				{
+					xk = other.xk;
+				}
+			}
+
+			internal bool Tc9d0Q(q2N3Rt supplier)
+			{
+				return supplier.MaterialsProvided.Contains(xk.Key);
+			}
+		}
+
+		internal sealed class o0A5Pr
+		{
+			public KeyValuePair<string, int> xl;
+
+			public o0A5Pr(o0A5Pr other)
+			{
+				if (other != null)
+				{
+					xl = other.xl;
+				}
+			}
+
+			internal bool Xe1q0N(q2N3Rt supplier)
+			{
+				return supplier.MaterialsProvided.Contains(xl.Key);
+			}
+		}
+
+		internal sealed class Ds2d1R
+		{
+			public string xm;
+
+			public Ds2d1R()
+			{
+			}
+
+			internal bool t1XDn0(t9F2Ze member)
+			{
+				return Operators.CompareString(member.ID, xm, TextCompare: false) == 0;
+			}
+		}
+
+		internal sealed class t3NKg2
+		{
+			public string xn;
+
+			public t3NKg2()
+			{
+			}
+
+			internal bool n3G6Rx(q2N3Rt supplier)
+			{
+				return Operators.CompareString(supplier.SupplierID, xn, TextCompare: false) == 0;
+			}
+		}
+
+		internal sealed class w9N1Es
+		{
+			public string xo;
+
+			public w9N1Es()
+			{
+			}
+
+			internal bool o3CGc2(q2N3Rt supplier)
+			{
+				return Operators.CompareString(supplier.SupplierID, xo, TextCompare: false) == 0;
+			}
+		}
+
+		internal sealed class Lt2m8F
+		{
+			public string xp;
+
+			public Lt2m8F()
+			{
+			}
+
+			internal bool w8Q3Ha(t9F2Ze member)
+			{
+				return Operators.CompareString(member.ID, xp, TextCompare: false) == 0;
+			}
+		}
+
+		internal sealed class Ed14Bb
+		{
+			public string xq;
+
+			public Ed14Bb()
+			{
+			}
+
+			internal bool n8KBe0(t9F2Ze member)
+			{
+				return member.Name.ToLower().Contains(xq.ToLower()) || member.Email.ToLower().Contains(xq.ToLower());
+			}
+		}
+
+		internal sealed class Qc74Ba
+		{
+			public string xr;
+
+			public Qc74Ba()
+			{
+			}
+
+			internal bool j1W9Ld(t9F2Ze member)
+			{
+				return Operators.CompareString(member.ID, xr, TextCompare: false) == 0;
+			}
+		}
+	}
+}
