@@ -72,6 +72,8 @@ namespace calviVik
 
 		internal sealed partial class Qb37Cd
 		{
+			public string xh;
+
 			internal bool b3Y0Lr(t9F2Ze member)
 			{
 				return Operators.CompareString(member.ID, xh, TextCompare: false) == 0;
