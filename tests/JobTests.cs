@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+using static calviVik.Si2y1;
+
+namespace calviVik.Tests
+{
+	public class JobTests
+	{
+		static List<t9F2Ze> Members()
+		{
+			return new List<t9F2Ze>
+			{
+				new t9F2Ze { ID = "m1", Name = "Ann Lee", Email = "ann@clay.org" },
+				new t9F2Ze { ID = "M2", Name = "Bo Ray", Email = "bo@Weave.net" }
+			};
+		}
+
+		static List<q2N3Rt> Suppliers()
+		{
+			return new List<q2N3Rt>
+			{
+				new q2N3Rt { SupplierID = "s1", MaterialsProvided = new List<string> { "clay" } },
+				new q2N3Rt { SupplierID = "s2", MaterialsProvided = new List<string> { "yarn", "clay" } }
+			};
+		}
+
+		[Fact]
+		public void FindsMemberByIdCaseSensitively()
+		{
+			var members = Members();
+			var finders = new List<Predicate<t9F2Ze>>
+			{
+				new Qb37Cd { xh = "M2" }.b3Y0Lr,
+				new r8X1Te { xj = "M2" }.c6H9Sj,
+				new Ds2d1R { xm = "M2" }.t1XDn0,
+				new Lt2m8F { xp = "M2" }.w8Q3Ha,
+				new Qc74Ba { xr = "M2" }.j1W9Ld
+			};
+			foreach (var find in finders)
+			{
+				Assert.Equal("Bo Ray", members.Find(find).Name);
+			}
+			Assert.False(members.Exists(new Qb37Cd { xh = "m2" }.b3Y0Lr));
+		}
+
+		[Fact]
+		public void SearchesNameOrEmailIgnoringCase()
+		{
+			var members = Members();
+			Assert.Equal("m1", members.FindAll(new Ed14Bb { xq = "LEE" }.n8KBe0)[0].ID);
+			Assert.Equal("M2", members.FindAll(new Ed14Bb { xq = "weave" }.n8KBe0)[0].ID);
+			Assert.Equal(2, members.FindAll(new Ed14Bb { xq = "" }.n8KBe0).Count);
+		}
+
+		[Fact]
+		public void PicksSessionsBeforeCutOff()
+		{
+			var cut = new DateTime(2026, 3, 1);
+			var sessions = new List<x9M6Wn>
+			{
+				new x9M6Wn { SessionDate = cut.AddDays(-1), Activity = "Pottery" },
+				new x9M6Wn { SessionDate = cut, Activity = "Weaving" },
+				new x9M6Wn { SessionDate = cut.AddDays(1), Activity = "Knitting" }
+			};
+			var before = sessions.FindAll(new f6TNr7 { xi = cut }.Nq21Wb);
+			Assert.Equal("Pottery", Assert.Single(before).Activity);
+		}
+
+		[Fact]
+		public void FindsSupplierById()
+		{
+			var suppliers = Suppliers();
+			Assert.Equal("yarn", suppliers.Find(new t3NKg2 { xn = "s2" }.n3G6Rx).MaterialsProvided[0]);
+			Assert.Equal("yarn", suppliers.Find(new w9N1Es { xo = "s2" }.o3CGc2).MaterialsProvided[0]);
+			Assert.False(suppliers.Exists(new t3NKg2 { xn = "S2" }.n3G6Rx));
+		}
+
+		[Fact]
+		public void FindsSuppliersOfEachStockedMaterial()
+		{
+			var suppliers = Suppliers();
+			var stock = new Dictionary<string, int> { { "clay", 5 }, { "yarn", 2 }, { "glass", 1 } };
+			var found = new List<string>();
+			Ht24Ga h = null;
+			o0A5Pr o = null;
+			foreach (var item in stock)
+			{
+				h = new Ht24Ga(h) { xk = item };
+				o = new o0A5Pr(o) { xl = item };
+				found.Add(item.Key + suppliers.FindAll(h.Tc9d0Q).Count + suppliers.FindAll(o.Xe1q0N).Count);
+			}
+			Assert.Equal(new[] { "clay22", "yarn11", "glass00" }, found);
+		}
+	}
+}
