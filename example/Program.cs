@@ -8,20 +8,20 @@ namespace calviVik.Example
 	{
 		private static void Main()
 		{
-			var members = new List<t9F2Ze>
+			var members = new List<Member>
 			{
-				new t9F2Ze { ID = "m1", Name = "Ann Lee", Email = "ann@clay.org" },
-				new t9F2Ze { ID = "m2", Name = "Bo Ray", Email = "bo@weave.net" }
+				new Member { ID = "m1", Name = "Ann Lee", Email = "ann@clay.org" },
+				new Member { ID = "m2", Name = "Bo Ray", Email = "bo@weave.net" }
 			};
-			var sessions = new List<x9M6Wn>
+			var sessions = new List<Session>
 			{
-				new x9M6Wn { SessionDate = new DateTime(2026, 1, 10), Activity = "Pottery" },
-				new x9M6Wn { SessionDate = new DateTime(2026, 6, 5), Activity = "Weaving" }
+				new Session { SessionDate = new DateTime(2026, 1, 10), Activity = "Pottery" },
+				new Session { SessionDate = new DateTime(2026, 6, 5), Activity = "Weaving" }
 			};
-			var suppliers = new List<q2N3Rt>
+			var suppliers = new List<Supplier>
 			{
-				new q2N3Rt { SupplierID = "s1", Name = "Clay Co", MaterialsProvided = new List<string> { "clay" } },
-				new q2N3Rt { SupplierID = "s2", Name = "Yarn Barn", MaterialsProvided = new List<string> { "yarn", "clay" } }
+				new Supplier { SupplierID = "s1", Name = "Clay Co", MaterialsProvided = new List<string> { "clay" } },
+				new Supplier { SupplierID = "s2", Name = "Yarn Barn", MaterialsProvided = new List<string> { "yarn", "clay" } }
 			};
 			var stock = new Dictionary<string, int> { { "clay", 12 }, { "yarn", 4 } };
 

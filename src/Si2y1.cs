@@ -9,7 +9,7 @@ namespace calviVik
 {
 	public partial class Si2y1
 	{
-		private struct i3T2Rt
+		private struct Feedback
 		{
 			public string ParticipantID;
 
@@ -20,7 +20,7 @@ namespace calviVik
 			public DateTime SubmissionDate;
 		}
 
-		private struct n2B1Jj
+		private struct CraftTemplate
 		{
 			public string TemplateName;
 
@@ -33,7 +33,7 @@ namespace calviVik
 			public int EstimatedTimeMinutes;
 		}
 
-		internal struct q2N3Rt
+		internal struct Supplier
 		{
 			public string SupplierID;
 
@@ -44,7 +44,7 @@ namespace calviVik
 			public List<string> MaterialsProvided;
 		}
 
-		internal struct t9F2Ze
+		internal struct Member
 		{
 			public string ID;
 
@@ -59,7 +59,7 @@ namespace calviVik
 			public bool PaymentStatus;
 		}
 
-		internal struct x9M6Wn
+		internal struct Session
 		{
 			public DateTime SessionDate;
 
@@ -74,7 +74,7 @@ namespace calviVik
 		{
 			public string xh;
 
-			internal bool b3Y0Lr(t9F2Ze member)
+			internal bool b3Y0Lr(Member member)
 			{
 				return Operators.CompareString(member.ID, xh, TextCompare: false) == 0;
 			}
@@ -88,7 +88,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool Nq21Wb(x9M6Wn session)
+			internal bool Nq21Wb(Session session)
 			{
 				return DateTime.Compare(session.SessionDate, xi) < 0;
 			}
@@ -102,7 +102,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool c6H9Sj(t9F2Ze member)
+			internal bool c6H9Sj(Member member)
 			{
 				return Operators.CompareString(member.ID, xj, TextCompare: false) == 0;
 			}
@@ -120,7 +120,7 @@ namespace calviVik
 				}
 			}
 
-			internal bool Tc9d0Q(q2N3Rt supplier)
+			internal bool Tc9d0Q(Supplier supplier)
 			{
 				return supplier.MaterialsProvided.Contains(xk.Key);
 			}
@@ -138,7 +138,7 @@ namespace calviVik
 				}
 			}
 
-			internal bool Xe1q0N(q2N3Rt supplier)
+			internal bool Xe1q0N(Supplier supplier)
 			{
 				return supplier.MaterialsProvided.Contains(xl.Key);
 			}
@@ -152,7 +152,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool t1XDn0(t9F2Ze member)
+			internal bool t1XDn0(Member member)
 			{
 				return Operators.CompareString(member.ID, xm, TextCompare: false) == 0;
 			}
@@ -166,7 +166,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool n3G6Rx(q2N3Rt supplier)
+			internal bool n3G6Rx(Supplier supplier)
 			{
 				return Operators.CompareString(supplier.SupplierID, xn, TextCompare: false) == 0;
 			}
@@ -180,7 +180,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool o3CGc2(q2N3Rt supplier)
+			internal bool o3CGc2(Supplier supplier)
 			{
 				return Operators.CompareString(supplier.SupplierID, xo, TextCompare: false) == 0;
 			}
@@ -194,7 +194,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool w8Q3Ha(t9F2Ze member)
+			internal bool w8Q3Ha(Member member)
 			{
 				return Operators.CompareString(member.ID, xp, TextCompare: false) == 0;
 			}
@@ -208,7 +208,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool n8KBe0(t9F2Ze member)
+			internal bool n8KBe0(Member member)
 			{
 				return member.Name.ToLower().Contains(xq.ToLower()) || member.Email.ToLower().Contains(xq.ToLower());
 			}
@@ -222,7 +222,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool j1W9Ld(t9F2Ze member)
+			internal bool j1W9Ld(Member member)
 			{
 				return Operators.CompareString(member.ID, xr, TextCompare: false) == 0;
 			}

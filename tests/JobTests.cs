@@ -7,21 +7,21 @@ namespace calviVik.Tests
 {
 	public class JobTests
 	{
-		static List<t9F2Ze> Members()
+		static List<Member> Members()
 		{
-			return new List<t9F2Ze>
+			return new List<Member>
 			{
-				new t9F2Ze { ID = "m1", Name = "Ann Lee", Email = "ann@clay.org" },
-				new t9F2Ze { ID = "M2", Name = "Bo Ray", Email = "bo@Weave.net" }
+				new Member { ID = "m1", Name = "Ann Lee", Email = "ann@clay.org" },
+				new Member { ID = "M2", Name = "Bo Ray", Email = "bo@Weave.net" }
 			};
 		}
 
-		static List<q2N3Rt> Suppliers()
+		static List<Supplier> Suppliers()
 		{
-			return new List<q2N3Rt>
+			return new List<Supplier>
 			{
-				new q2N3Rt { SupplierID = "s1", MaterialsProvided = new List<string> { "clay" } },
-				new q2N3Rt { SupplierID = "s2", MaterialsProvided = new List<string> { "yarn", "clay" } }
+				new Supplier { SupplierID = "s1", MaterialsProvided = new List<string> { "clay" } },
+				new Supplier { SupplierID = "s2", MaterialsProvided = new List<string> { "yarn", "clay" } }
 			};
 		}
 
@@ -29,7 +29,7 @@ namespace calviVik.Tests
 		public void FindsMemberByIdCaseSensitively()
 		{
 			var members = Members();
-			var finders = new List<Predicate<t9F2Ze>>
+			var finders = new List<Predicate<Member>>
 			{
 				new Qb37Cd { xh = "M2" }.b3Y0Lr,
 				new r8X1Te { xj = "M2" }.c6H9Sj,
@@ -57,11 +57,11 @@ namespace calviVik.Tests
 		public void PicksSessionsBeforeCutOff()
 		{
 			var cut = new DateTime(2026, 3, 1);
-			var sessions = new List<x9M6Wn>
+			var sessions = new List<Session>
 			{
-				new x9M6Wn { SessionDate = cut.AddDays(-1), Activity = "Pottery" },
-				new x9M6Wn { SessionDate = cut, Activity = "Weaving" },
-				new x9M6Wn { SessionDate = cut.AddDays(1), Activity = "Knitting" }
+				new Session { SessionDate = cut.AddDays(-1), Activity = "Pottery" },
+				new Session { SessionDate = cut, Activity = "Weaving" },
+				new Session { SessionDate = cut.AddDays(1), Activity = "Knitting" }
 			};
 			var before = sessions.FindAll(new f6TNr7 { xi = cut }.Nq21Wb);
 			Assert.Equal("Pottery", Assert.Single(before).Activity);
