@@ -25,21 +25,21 @@ namespace calviVik.Example
 			};
 			var stock = new Dictionary<string, int> { { "clay", 12 }, { "yarn", 4 } };
 
-			Console.WriteLine("1. Member m2: " + members.Find(new Qb37Cd { xh = "m2" }.b3Y0Lr).Name);
-			foreach (var member in members.FindAll(new Ed14Bb { xq = "CLAY" }.n8KBe0))
+			Console.WriteLine("1. Member m2: " + members.Find(new Qb37Cd { xh = "m2" }.Matches).Name);
+			foreach (var member in members.FindAll(new Ed14Bb { xq = "CLAY" }.Matches))
 			{
 				Console.WriteLine("2. Search 'CLAY': " + member.Name);
 			}
-			foreach (var session in sessions.FindAll(new f6TNr7 { xi = new DateTime(2026, 3, 1) }.Nq21Wb))
+			foreach (var session in sessions.FindAll(new f6TNr7 { xi = new DateTime(2026, 3, 1) }.Matches))
 			{
 				Console.WriteLine("3. Before 2026-03-01: " + session.Activity);
 			}
-			Console.WriteLine("4. Supplier s2: " + suppliers.Find(new t3NKg2 { xn = "s2" }.n3G6Rx).Name);
+			Console.WriteLine("4. Supplier s2: " + suppliers.Find(new t3NKg2 { xn = "s2" }.Matches).Name);
 			Ht24Ga finder = null;
 			foreach (var item in stock)
 			{
 				finder = new Ht24Ga(finder) { xk = item };
-				foreach (var supplier in suppliers.FindAll(finder.Tc9d0Q))
+				foreach (var supplier in suppliers.FindAll(finder.Matches))
 				{
 					Console.WriteLine("5. " + item.Key + " (" + item.Value + " in stock): " + supplier.Name);
 				}

@@ -74,7 +74,7 @@ namespace calviVik
 		{
 			public string xh;
 
-			internal bool b3Y0Lr(Member member)
+			internal bool Matches(Member member)
 			{
 				return Operators.CompareString(member.ID, xh, TextCompare: false) == 0;
 			}
@@ -88,7 +88,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool Nq21Wb(Session session)
+			internal bool Matches(Session session)
 			{
 				return DateTime.Compare(session.SessionDate, xi) < 0;
 			}
@@ -102,7 +102,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool c6H9Sj(Member member)
+			internal bool Matches(Member member)
 			{
 				return Operators.CompareString(member.ID, xj, TextCompare: false) == 0;
 			}
@@ -120,7 +120,7 @@ namespace calviVik
 				}
 			}
 
-			internal bool Tc9d0Q(Supplier supplier)
+			internal bool Matches(Supplier supplier)
 			{
 				return supplier.MaterialsProvided.Contains(xk.Key);
 			}
@@ -138,7 +138,7 @@ namespace calviVik
 				}
 			}
 
-			internal bool Xe1q0N(Supplier supplier)
+			internal bool Matches(Supplier supplier)
 			{
 				return supplier.MaterialsProvided.Contains(xl.Key);
 			}
@@ -152,7 +152,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool t1XDn0(Member member)
+			internal bool Matches(Member member)
 			{
 				return Operators.CompareString(member.ID, xm, TextCompare: false) == 0;
 			}
@@ -166,7 +166,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool n3G6Rx(Supplier supplier)
+			internal bool Matches(Supplier supplier)
 			{
 				return Operators.CompareString(supplier.SupplierID, xn, TextCompare: false) == 0;
 			}
@@ -180,7 +180,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool o3CGc2(Supplier supplier)
+			internal bool Matches(Supplier supplier)
 			{
 				return Operators.CompareString(supplier.SupplierID, xo, TextCompare: false) == 0;
 			}
@@ -194,7 +194,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool w8Q3Ha(Member member)
+			internal bool Matches(Member member)
 			{
 				return Operators.CompareString(member.ID, xp, TextCompare: false) == 0;
 			}
@@ -208,7 +208,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool n8KBe0(Member member)
+			internal bool Matches(Member member)
 			{
 				return member.Name.ToLower().Contains(xq.ToLower()) || member.Email.ToLower().Contains(xq.ToLower());
 			}
@@ -222,7 +222,7 @@ namespace calviVik
 			{
 			}
 
-			internal bool j1W9Ld(Member member)
+			internal bool Matches(Member member)
 			{
 				return Operators.CompareString(member.ID, xr, TextCompare: false) == 0;
 			}

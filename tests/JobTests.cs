@@ -31,26 +31,26 @@ namespace calviVik.Tests
 			var members = Members();
 			var finders = new List<Predicate<Member>>
 			{
-				new Qb37Cd { xh = "M2" }.b3Y0Lr,
-				new r8X1Te { xj = "M2" }.c6H9Sj,
-				new Ds2d1R { xm = "M2" }.t1XDn0,
-				new Lt2m8F { xp = "M2" }.w8Q3Ha,
-				new Qc74Ba { xr = "M2" }.j1W9Ld
+				new Qb37Cd { xh = "M2" }.Matches,
+				new r8X1Te { xj = "M2" }.Matches,
+				new Ds2d1R { xm = "M2" }.Matches,
+				new Lt2m8F { xp = "M2" }.Matches,
+				new Qc74Ba { xr = "M2" }.Matches
 			};
 			foreach (var find in finders)
 			{
 				Assert.Equal("Bo Ray", members.Find(find).Name);
 			}
-			Assert.False(members.Exists(new Qb37Cd { xh = "m2" }.b3Y0Lr));
+			Assert.False(members.Exists(new Qb37Cd { xh = "m2" }.Matches));
 		}
 
 		[Fact]
 		public void SearchesNameOrEmailIgnoringCase()
 		{
 			var members = Members();
-			Assert.Equal("m1", members.FindAll(new Ed14Bb { xq = "LEE" }.n8KBe0)[0].ID);
-			Assert.Equal("M2", members.FindAll(new Ed14Bb { xq = "weave" }.n8KBe0)[0].ID);
-			Assert.Equal(2, members.FindAll(new Ed14Bb { xq = "" }.n8KBe0).Count);
+			Assert.Equal("m1", members.FindAll(new Ed14Bb { xq = "LEE" }.Matches)[0].ID);
+			Assert.Equal("M2", members.FindAll(new Ed14Bb { xq = "weave" }.Matches)[0].ID);
+			Assert.Equal(2, members.FindAll(new Ed14Bb { xq = "" }.Matches).Count);
 		}
 
 		[Fact]
@@ -63,7 +63,7 @@ namespace calviVik.Tests
 				new Session { SessionDate = cut, Activity = "Weaving" },
 				new Session { SessionDate = cut.AddDays(1), Activity = "Knitting" }
 			};
-			var before = sessions.FindAll(new f6TNr7 { xi = cut }.Nq21Wb);
+			var before = sessions.FindAll(new f6TNr7 { xi = cut }.Matches);
 			Assert.Equal("Pottery", Assert.Single(before).Activity);
 		}
 
@@ -71,9 +71,9 @@ namespace calviVik.Tests
 		public void FindsSupplierById()
 		{
 			var suppliers = Suppliers();
-			Assert.Equal("yarn", suppliers.Find(new t3NKg2 { xn = "s2" }.n3G6Rx).MaterialsProvided[0]);
-			Assert.Equal("yarn", suppliers.Find(new w9N1Es { xo = "s2" }.o3CGc2).MaterialsProvided[0]);
-			Assert.False(suppliers.Exists(new t3NKg2 { xn = "S2" }.n3G6Rx));
+			Assert.Equal("yarn", suppliers.Find(new t3NKg2 { xn = "s2" }.Matches).MaterialsProvided[0]);
+			Assert.Equal("yarn", suppliers.Find(new w9N1Es { xo = "s2" }.Matches).MaterialsProvided[0]);
+			Assert.False(suppliers.Exists(new t3NKg2 { xn = "S2" }.Matches));
 		}
 
 		[Fact]
@@ -88,7 +88,7 @@ namespace calviVik.Tests
 			{
 				h = new Ht24Ga(h) { xk = item };
 				o = new o0A5Pr(o) { xl = item };
-				found.Add(item.Key + suppliers.FindAll(h.Tc9d0Q).Count + suppliers.FindAll(o.Xe1q0N).Count);
+				found.Add(item.Key + suppliers.FindAll(h.Matches).Count + suppliers.FindAll(o.Matches).Count);
 			}
 			Assert.Equal(new[] { "clay22", "yarn11", "glass00" }, found);
 		}
