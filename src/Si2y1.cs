@@ -70,7 +70,7 @@ namespace calviVik
 			public string UserID;
 		}
 
-		internal sealed partial class Qb37Cd
+		internal sealed class Qb37Cd
 		{
 			public string xh;
 
